@@ -90,8 +90,9 @@ namespace TransporteControlWasm.Shared.Models
 
                 if (NoShows > 0)
                 {
-                    // Integer division drops the remainder: Costo 100 with Reservas 3 gives 33.
-                    CostoNoShow = Costo / Reservas;
+                    // The no-shows' share of the cost, never more than all of it; integer
+                    // division drops the remainder: Costo 100, Reservas 3, NoShows 2 gives 66.
+                    CostoNoShow = Costo * NoShows / Math.Max(Reservas, NoShows);
                 }
                 else
                 {

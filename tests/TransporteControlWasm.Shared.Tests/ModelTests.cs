@@ -24,7 +24,9 @@ namespace TransporteControlWasm.Shared.Tests
         }
 
         [Theory]
-        [InlineData(100, 3, 2, 33, "Parcial")]
+        [InlineData(100, 3, 2, 66, "Parcial")]
+        [InlineData(100, 3, 3, 100, "Total")]
+        [InlineData(100, 0, 2, 100, "Total")]
         [InlineData(80, 1, 1, 80, "Total")]
         [InlineData(50, 4, 0, 0, "Parcial")]
         public void RowClassSetsNoShowCost(int costo, int reservas, int noShows, int costoNoShow, string tipo)
